@@ -215,7 +215,7 @@ namespace UnityEngine
 			return scene.Find(o => o.activeSelf && o.name == name);
 		}
 
-		// Loading a level leaves the objects of the old scene behind.
+		// Loading a level drops the objects of the old scene.
 		internal static void ClearScene()
 		{
 			scene.Clear();
